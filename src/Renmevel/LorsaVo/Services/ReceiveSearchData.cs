@@ -53,6 +53,12 @@ namespace Renmevel.LorsaVo.Services
 	}
 
 	[DataContract]
+	public abstract class ReceiveSearchDataLienRequirementBase : IExtensibleDataObject
+	{
+		public ExtensionDataObject ExtensionData { get; set; }
+	}
+
+	[DataContract]
 	public abstract class ReceiveSearchDataEasementRestrictionBase : ReceiveSearchDataLienRequirementBase
 	{
 	}

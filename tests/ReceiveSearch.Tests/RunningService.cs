@@ -1,0 +1,74 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+
+namespace ReceiveSearch.Tests
+{
+	//Starts the built ReceiveSearch.exe under mono on a port of its own, in a temporary working directory.
+	public class RunningService : IDisposable
+	{
+		public readonly string WorkingDirectory = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+		public readonly string Address;
+		private readonly Process process;
+
+		public RunningService()
+		{
+			TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+			listener.Start();
+			Address = "http://localhost:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/ReceiveSearch/";
+			listener.Stop();
+
+			Directory.CreateDirectory(WorkingDirectory);
+			string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ReceiveSearch.exe");
+			process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + Address)
+			{
+				WorkingDirectory = WorkingDirectory, UseShellExecute = false, RedirectStandardOutput = true
+			});
+			//The host prints its address once it listens.
+			process.StandardOutput.ReadLine();
+		}
+
+		//The code's Windows path names a file of that name in the working directory on Linux.
+		public string SavedXmlPath
+		{
+			get { return Path.Combine(WorkingDirectory, "C:\\XMLReceived\\SearchData.xml"); }
+		}
+
+		public HttpStatusCode Post(string json, out string body)
+		{
+			HttpWebRequest request = (HttpWebRequest)WebRequest.Create(Address + "ReceiveSearchData");
+			request.Method = "POST";
+			request.ContentType = "application/json";
+			byte[] data = Encoding.UTF8.GetBytes(json);
+			using (Stream stream = request.GetRequestStream())
+				stream.Write(data, 0, data.Length);
+
+			HttpWebResponse response;
+			try
+			{
+				response = (HttpWebResponse)request.GetResponse();
+			}
+			catch (WebException ex) when (ex.Response != null)
+			{
+				response = (HttpWebResponse)ex.Response;
+			}
+
+			using (response)
+			using (StreamReader reader = new StreamReader(response.GetResponseStream()))
+			{
+				body = reader.ReadToEnd();
+				return response.StatusCode;
+			}
+		}
+
+		public void Dispose()
+		{
+			process.Kill();
+			process.WaitForExit();
+			Directory.Delete(WorkingDirectory, true);
+		}
+	}
+}
