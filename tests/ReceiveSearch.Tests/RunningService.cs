@@ -37,11 +37,14 @@ namespace ReceiveSearch.Tests
 			get { return Path.Combine(WorkingDirectory, "C:\\XMLReceived\\SearchData.xml"); }
 		}
 
-		public HttpStatusCode Post(string json, out string body)
+		//Posts with HTTP Basic credentials "user:password", or none where credentials is null.
+		public HttpStatusCode Post(string json, string credentials, out string body)
 		{
 			HttpWebRequest request = (HttpWebRequest)WebRequest.Create(Address + "ReceiveSearchData");
 			request.Method = "POST";
 			request.ContentType = "application/json";
+			if (credentials != null)
+				request.Headers["Authorization"] = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(credentials));
 			byte[] data = Encoding.UTF8.GetBytes(json);
 			using (Stream stream = request.GetRequestStream())
 				stream.Write(data, 0, data.Length);

@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using System.Net;
 using Xunit;
@@ -19,7 +18,7 @@ namespace ReceiveSearch.Tests
 					+ "\"Liens\":[{\"LienID\":11,\"LienTypeName\":\"Deed of Trust\",\"LienBookPages\":[{\"BookPageID\":501}]}],"
 					+ "\"Easements\":[{\"EasementTypeName\":\"Utility\"}],\"Requirements\":[{\"RequirementTypeName\":\"Payoff\"}],"
 					+ "\"Restrictions\":[{\"RestrictionTypeName\":\"Setback\"}],\"Taxes\":[{\"TaxingEntity\":\"Travis County\",\"TotalAnnualTax\":1234.56}],"
-					+ "\"ChainOfTitle\":[{\"Grantees\":\"Jane Roe\",\"BookPages\":[{\"Book\":\"812\",\"Page\":\"77\"}]}]}}", out body);
+					+ "\"ChainOfTitle\":[{\"Grantees\":\"Jane Roe\",\"BookPages\":[{\"Book\":\"812\",\"Page\":\"77\"}]}]}}", "abc:abc", out body);
 
 				Assert.Equal(HttpStatusCode.OK, status);
 				Assert.Equal(Success, body);
@@ -39,12 +38,27 @@ namespace ReceiveSearch.Tests
 			using (RunningService service = new RunningService())
 			{
 				string body;
-				service.Post("{\"SearchData\":{\"Legal\":\"Lot 4\"}}", out body);
+				service.Post("{\"SearchData\":{\"Legal\":\"Lot 4\"}}", "abc:abc", out body);
 
 				Assert.DoesNotContain("Recieved", body);
 				Assert.False(File.Exists(service.SavedXmlPath));
-				Assert.Equal(HttpStatusCode.OK, service.Post("{\"SearchData\":{\"FileNumber\":\"2026-0043\"}}", out body));
+				Assert.Equal(HttpStatusCode.OK, service.Post("{\"SearchData\":{\"FileNumber\":\"2026-0043\"}}", "abc:abc", out body));
 				Assert.Equal(Success, body);
+			}
+		}
+
+		[Fact]
+		public void CallersWithoutTheRightCredentialsAreRefused()
+		{
+			using (RunningService service = new RunningService())
+			{
+				string body;
+				foreach (string credentials in new[] { null, "abc:wrong", ":abc" })
+					Assert.Equal(HttpStatusCode.Unauthorized, service.Post("{\"SearchData\":{\"FileNumber\":\"2026-0044\"}}", credentials, out body));
+
+				Assert.False(File.Exists(service.SavedXmlPath));
+				Assert.Equal(HttpStatusCode.OK, service.Post("{\"SearchData\":{\"FileNumber\":\"2026-0044\"}}", "abc:abc", out body));
+				Assert.True(File.Exists(service.SavedXmlPath));
 			}
 		}
 	}
