@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.IO;
 using System.ServiceModel;
 using System.ServiceModel.Web;
@@ -14,6 +15,9 @@ namespace ReceiveSearch
 {
 	public class Service : IReceiveSearchDataService
 	{
+		// Calls run at the same time, and all of them write the same file.
+		private static readonly object SaveLock = new object();
+
 		public ReceiveSearchDataResponse ReceiveSearchData(ReceiveSearchDataData SearchData)
 		{
 			//Test to see if you can serialize the input and save to a path on the server.
@@ -29,7 +33,10 @@ namespace ReceiveSearch
 				xmlSerializer.Serialize(xmlWriter, SearchData);
 				// Every call writes to the same fixed path, so the file on disk only ever holds
 				// the most recently received search.
-				File.WriteAllText("C:\\XMLReceived\\SearchData.xml", outputinXML.ToString());
+				lock (SaveLock)
+				{
+					File.WriteAllText("C:\\XMLReceived\\SearchData.xml", outputinXML.ToString());
+				}
 			}
 
 			catch (Exception ex)
@@ -70,7 +77,8 @@ namespace ReceiveSearch
 			if (string.IsNullOrEmpty(password))
 				throw new ArgumentNullException("password");
 
-			if (userName != "abc" || password != "abc")
+			// The one account's user name and password are the UserName and Password settings of App.config.
+			if (userName != ConfigurationManager.AppSettings["UserName"] || password != ConfigurationManager.AppSettings["Password"])
 				throw new SecurityTokenException("Unknown username or password");
 		}
 	}

@@ -14,7 +14,8 @@ namespace ReceiveSearch.Tests
 		public readonly string Address;
 		private readonly Process process;
 
-		public RunningService()
+		//Where appConfig is given, a copy of the service runs with it as its configuration file.
+		public RunningService(string appConfig = null)
 		{
 			TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
 			listener.Start();
@@ -23,6 +24,12 @@ namespace ReceiveSearch.Tests
 
 			Directory.CreateDirectory(WorkingDirectory);
 			string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ReceiveSearch.exe");
+			if (appConfig != null)
+			{
+				File.Copy(exe, Path.Combine(WorkingDirectory, "ReceiveSearch.exe"));
+				exe = Path.Combine(WorkingDirectory, "ReceiveSearch.exe");
+				File.WriteAllText(exe + ".config", appConfig);
+			}
 			process = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + Address)
 			{
 				WorkingDirectory = WorkingDirectory, UseShellExecute = false, RedirectStandardOutput = true

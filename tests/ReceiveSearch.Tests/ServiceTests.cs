@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Net;
 using Xunit;
@@ -29,6 +30,7 @@ namespace ReceiveSearch.Tests
 					"<RestrictionTypeName>Setback</RestrictionTypeName>", "<TaxingEntity>Travis County</TaxingEntity>",
 					"<TotalAnnualTax>1234.56</TotalAnnualTax>", "<Grantees>Jane Roe</Grantees>", "<Book>812</Book>", "<Page>77</Page>" })
 					Assert.Contains(value, xml);
+				Assert.DoesNotContain("ExtensionData", xml);
 			}
 		}
 
@@ -59,6 +61,15 @@ namespace ReceiveSearch.Tests
 				Assert.False(File.Exists(service.SavedXmlPath));
 				Assert.Equal(HttpStatusCode.OK, service.Post("{\"SearchData\":{\"FileNumber\":\"2026-0044\"}}", "abc:abc", out body));
 				Assert.True(File.Exists(service.SavedXmlPath));
+			}
+
+			//The account is a setting: once it is changed, the old one is refused.
+			string config = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ReceiveSearch.exe.config"));
+			using (RunningService service = new RunningService(config.Replace("value=\"abc\"", "value=\"changed\"")))
+			{
+				string body;
+				Assert.Equal(HttpStatusCode.Unauthorized, service.Post("{\"SearchData\":{\"FileNumber\":\"2026-0045\"}}", "abc:abc", out body));
+				Assert.Equal(HttpStatusCode.OK, service.Post("{\"SearchData\":{\"FileNumber\":\"2026-0045\"}}", "changed:changed", out body));
 			}
 		}
 	}

@@ -25,6 +25,7 @@ namespace Renmevel.LorsaVo.Services
 	//This class will indicate the request data being sent to the ReceiveSearchData method.
 	public class ReceiveSearchDataData : IExtensibleDataObject
 	{
+		[System.Xml.Serialization.XmlIgnore]
 		public ExtensionDataObject ExtensionData { get; set; }
 
 		[DataMember]

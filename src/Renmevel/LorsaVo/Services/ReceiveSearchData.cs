@@ -13,6 +13,7 @@ namespace Renmevel.LorsaVo.Services
 	[DataContract(Name = "ReceiveSearchDataChainOfTitle", Namespace = "http://schemas.datacontract.org/2004/07/Renmevel.LorsaVo.Services")]
 	public class ReceiveSearchDataChainOfTitle : IExtensibleDataObject
 	{
+		[XmlIgnore]
 		public ExtensionDataObject ExtensionData { get; set; }
 
 		[DataMember]
@@ -55,6 +56,7 @@ namespace Renmevel.LorsaVo.Services
 	[DataContract]
 	public abstract class ReceiveSearchDataLienRequirementBase : IExtensibleDataObject
 	{
+		[XmlIgnore]
 		public ExtensionDataObject ExtensionData { get; set; }
 	}
 

@@ -164,6 +164,7 @@ namespace Renmevel.LorsaVo.Services {
         
         private System.Nullable<int> YearField;
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
                 return this.extensionDataField;
@@ -973,6 +974,7 @@ namespace Renmevel.LorsaVo.Services {
         
         private int SortOrderField;
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
                 return this.extensionDataField;
