@@ -2,7 +2,6 @@ using System;
 using System.ServiceModel;
 using System.ServiceModel.Web;
 using System.Runtime.Serialization;
-using Renmevel.LorsaVo.Services;
 
 namespace Renmevel.LorsaVo.Services
 {
